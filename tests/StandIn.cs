@@ -21,6 +21,11 @@ namespace BRILEVANTests {
             client = new BRILEVANService { Url = url };
         }
 
+        protected static Mandate NewMandate(string realtorId, string privateId, string reference, int rooms) {
+            return new Mandate { realtor = new Realtor { realtorId = realtorId }, privateId = privateId, reference = reference,
+                nbRooms = rooms, nbRoomsSpecified = true };
+        }
+
         public void Dispose() {
             client.Dispose();
             server.Dispose();

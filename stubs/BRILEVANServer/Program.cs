@@ -63,15 +63,18 @@ namespace BRILEVANServer {
             object result = null;
             string fault = null;
             try {
+                string text = new StreamReader(context.Request.InputStream).ReadToEnd();
                 XmlDocument request = new XmlDocument();
-                request.Load(context.Request.InputStream);
+                request.LoadXml(text);
                 XmlNamespaceManager names = new XmlNamespaceManager(request.NameTable);
                 names.AddNamespace("soap", SoapNs);
                 XmlElement operation = (XmlElement)request.SelectSingleNode("/soap:Envelope/soap:Body/*", names);
                 method = typeof(BRILEVANService).GetMethod(operation.LocalName);
                 XmlReflectionMember[] members = method.GetParameters().Select(p => new XmlReflectionMember {
                     MemberName = p.Name, MemberType = p.ParameterType, XmlAttributes = new XmlAttributes(p) }).ToArray();
-                object[] values = (object[])Serializer(operation.LocalName, members).Deserialize(new XmlNodeReader(operation));
+                XmlReader reader = XmlReader.Create(new StringReader(text));
+                reader.ReadToFollowing(operation.LocalName, operation.NamespaceURI);
+                object[] values = (object[])Serializer(operation.LocalName, members).Deserialize(reader);
                 AuthenticationInfo caller = (AuthenticationInfo)values[values.Length - 1];
                 XmlNode header = request.SelectSingleNode("/soap:Envelope/soap:Header/*[local-name()='AuthenticationInfo']", names);
                 if (caller == null && header != null) {

@@ -2,6 +2,7 @@
 // and loaded from an Export file at start, and what each operation does with it.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -16,18 +17,44 @@ namespace BRILEVANServer {
             public Realtor realtor;
         }
 
+        class StoredMandate {
+            public Mandate mandate;
+            public StoredRealtor owner;
+            public DateTime dtUpdate = Now();
+            public int change;
+        }
+
+        class History {
+            public MandateHistoryAggregate entry;
+            public Mandate saved;
+        }
+
+        class Report {
+            public TransferMandatesReport summary;
+            public DateTime date = Now();
+            public List<TransferMandateReport> items = new List<TransferMandateReport>();
+            public List<StoredMandate> touched = new List<StoredMandate>();
+        }
+
         readonly List<BRILEVAN> associations = new List<BRILEVAN>();
         readonly List<StoredRealtor> realtors = new List<StoredRealtor>();
+        readonly List<StoredMandate> mandates = new List<StoredMandate>();
+        readonly List<History> histories = new List<History>();
+        readonly List<Report> reports = new List<Report>();
         readonly List<AuthenticationInfo> callers = new List<AuthenticationInfo>();
         AuthenticationInfo caller;
+        int changes;
 
         public Service(Export data) {
             foreach (BRILEVAN association in data.ffips ?? new BRILEVAN[0]) {
                 associations.Add(association);
                 foreach (Realtor realtor in association.realtors ?? new Realtor[0]) {
-                    realtors.Add(new StoredRealtor { id = realtors.Count + 1, association = association, realtor = realtor });
+                    StoredRealtor stored = new StoredRealtor { id = realtors.Count + 1, association = association, realtor = realtor };
+                    realtors.Add(stored);
+                    foreach (Mandate mandate in realtor.Mandate ?? new Mandate[0]) {
+                        mandates.Add(new StoredMandate { mandate = mandate, owner = stored });
+                    }
                 }
-                association.realtors = null;
             }
         }
 
@@ -60,12 +87,31 @@ namespace BRILEVANServer {
         }
 
         static TransferMessage[] Failure(string why) {
-            return new[] { new TransferMessage { message = why } };
+            return why == null ? null : new[] { new TransferMessage { message = why } };
+        }
+
+        static DateTime Now() {
+            DateTime now = DateTime.Now;
+            return now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
+        }
+
+        static LocalDateTime Date(DateTime date) {
+            return new LocalDateTime { format = "yyyy-MM-ddTHH:mm:ss", Value = date.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) };
+        }
+
+        static DateTime Parse(LocalDateTime date) {
+            return DateTime.Parse(date.Value, CultureInfo.InvariantCulture);
+        }
+
+        Realtor WithMandates(StoredRealtor realtor) {
+            Realtor copy = Copy(realtor.realtor);
+            copy.Mandate = mandates.Where(m => m.owner == realtor).Select(m => m.mandate).ToArray();
+            return copy;
         }
 
         BRILEVAN Tree(BRILEVAN association) {
             BRILEVAN copy = Copy(association);
-            copy.realtors = realtors.Where(r => r.association == association).Select(r => r.realtor).ToArray();
+            copy.realtors = realtors.Where(r => r.association == association).Select(WithMandates).ToArray();
             return copy;
         }
 
@@ -99,14 +145,14 @@ namespace BRILEVANServer {
         }
 
         public Realtor[] FindRealtors(FindRealtorsCriterias findRealtorsCriterias) {
-            return FindStoredRealtors(findRealtorsCriterias).Select(r => r.realtor).ToArray();
+            return FindStoredRealtors(findRealtorsCriterias).Select(WithMandates).ToArray();
         }
 
         public RealtorAggregate[] FindRealtorsAggregate(FindRealtorsCriterias findRealtorsCriterias) {
             return FindStoredRealtors(findRealtorsCriterias).Select(r => new RealtorAggregate {
                 idRealtor = r.id, realtorId = r.realtor.realtorId, realtorName = r.realtor.realtorLegalName,
                 idBRILEVAN = r.association.idBRILEVAN, BRILEVANName = r.association.name,
-                nbMandates = (r.realtor.Mandate ?? new Mandate[0]).Length }).ToArray();
+                nbMandates = mandates.Count(m => m.owner == r) }).ToArray();
         }
 
         public Realtor GetRealtorById(int idRealtor) {
@@ -114,7 +160,7 @@ namespace BRILEVANServer {
             if (stored == null) {
                 throw new Exception("unknown realtor");
             }
-            return stored.realtor;
+            return WithMandates(stored);
         }
 
         public UpdateRealtorReport UpdateRealtor(Realtor realtor) {
@@ -122,7 +168,6 @@ namespace BRILEVANServer {
             if (stored == null) {
                 return new UpdateRealtorReport { state = 5, message = Failure("unknown realtor " + realtor.realtorId) };
             }
-            realtor.Mandate = stored.realtor.Mandate;
             stored.realtor = realtor;
             return new UpdateRealtorReport { idRealtor = stored.id, state = 2 };
         }
@@ -136,6 +181,163 @@ namespace BRILEVANServer {
             return callers.GroupBy(c => new { c.idSoftware, c.softwareVersion }).Select(g => new SoftwareVersionsAggregate {
                 idSoftware = g.Key.idSoftware, softwareVersion = g.Key.softwareVersion,
                 usersCount = g.Select(c => c.userName).Distinct().Count() }).ToArray();
+        }
+
+        TransferMandateReport Item(Mandate mandate, int state, string why) {
+            return new TransferMandateReport { privateId = mandate.privateId, reference = mandate.reference, mandateRef = mandate.mandateRef,
+                state = state, userName = caller.userName, message = Failure(why) };
+        }
+
+        void Touch(StoredMandate stored) {
+            stored.dtUpdate = Now();
+            stored.change = ++changes;
+        }
+
+        TransferMandateReport Changed(Report report, StoredMandate stored, int state) {
+            Touch(stored);
+            History history = new History { saved = Copy(stored.mandate), entry = new MandateHistoryAggregate {
+                idMandateHistory = histories.Count + 1, idMandate = stored.mandate.idMandate ?? 0, reference = stored.mandate.reference,
+                dtUpdate = Date(stored.dtUpdate), userName = caller.userName } };
+            histories.Add(history);
+            report.touched.Add(stored);
+            TransferMandateReport item = Item(stored.mandate, state, null);
+            item.idMandateHistory = history.entry.idMandateHistory;
+            return item;
+        }
+
+        TransferMandatesReport Record(Report report, string source, IEnumerable<int> states) {
+            reports.Add(report);
+            return report.summary = new TransferMandatesReport {
+                idTransferReport = reports.Count, date = Date(report.date), source = source,
+                idRealtor = report.touched.Select(m => m.owner.id).FirstOrDefault(),
+                elementCount = states.Count(), insertedCount = states.Count(s => s == 1), updateCount = states.Count(s => s == 2),
+                deletedCount = states.Count(s => s == 3), skippedCount = states.Count(s => s == 4), failedCount = states.Count(s => s == 5) };
+        }
+
+        TransferMandateReport Add(Report report, Mandate mandate, bool skipKnown) {
+            StoredRealtor owner = realtors.FirstOrDefault(r => mandate.realtor != null && r.realtor.realtorId == mandate.realtor.realtorId);
+            if (owner == null) {
+                return Item(mandate, 5, "unknown realtor " + (mandate.realtor == null ? null : mandate.realtor.realtorId));
+            }
+            if (mandates.Any(m => m.mandate.privateId == mandate.privateId)) {
+                return skipKnown ? Item(mandate, 4, null) : Item(mandate, 5, "mandate " + mandate.privateId + " already exists");
+            }
+            mandate.idMandate = mandates.Select(m => m.mandate.idMandate ?? 0).DefaultIfEmpty().Max() + 1;
+            mandate.idMandateSpecified = true;
+            StoredMandate stored = new StoredMandate { mandate = mandate, owner = owner };
+            mandates.Add(stored);
+            return Changed(report, stored, 1);
+        }
+
+        TransferMandateReport Recorded(Report report, string source, TransferMandateReport item) {
+            report.items.Add(item);
+            Record(report, source, new[] { item.state });
+            return item;
+        }
+
+        public TransferMandateReport AddMandate(Mandate mandate) {
+            Report report = new Report();
+            return Recorded(report, "AddMandate", Add(report, mandate, false));
+        }
+
+        public TransferMandatesReport ImportNewMandates(Mandate[] mandate) {
+            Report report = new Report();
+            foreach (Mandate each in mandate ?? new Mandate[0]) {
+                report.items.Add(Add(report, each, true));
+            }
+            return Record(report, "ImportNewMandates", report.items.Select(i => i.state));
+        }
+
+        public TransferMandateReport UpdateMandate(Mandate mandate) {
+            Report report = new Report();
+            StoredMandate stored = mandates.FirstOrDefault(m => mandate.idMandate.HasValue
+                ? m.mandate.idMandate == mandate.idMandate : m.mandate.privateId == mandate.privateId);
+            if (stored == null) {
+                return Recorded(report, "UpdateMandate", Item(mandate, 5, "unknown mandate"));
+            }
+            mandate.idMandate = stored.mandate.idMandate;
+            mandate.idMandateSpecified = true;
+            mandate.Document = mandate.Document ?? stored.mandate.Document;
+            stored.mandate = mandate;
+            return Recorded(report, "UpdateMandate", Changed(report, stored, 2));
+        }
+
+        StoredMandate FindMandate(int idMandate) {
+            StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.idMandate == idMandate);
+            if (stored == null) {
+                throw new Exception("unknown mandate " + idMandate);
+            }
+            return stored;
+        }
+
+        public Mandate GetMandateById(int idMandate) {
+            return FindMandate(idMandate).mandate;
+        }
+
+        static bool Matches(Mandate mandate, FindMandatesAggregateAdvancedCriteria criterion) {
+            FieldInfo field = typeof(Mandate).GetField(criterion.name ?? "");
+            if (field == null) {
+                throw new Exception("unknown criterion " + criterion.name);
+            }
+            return Convert.ToString(field.GetValue(mandate), CultureInfo.InvariantCulture) == Convert.ToString(criterion.value, CultureInfo.InvariantCulture);
+        }
+
+        IEnumerable<StoredMandate> FindStoredMandates(FindMandatesCriterias criterias) {
+            criterias = criterias ?? new FindMandatesCriterias();
+            return mandates.Where(m => (string.IsNullOrEmpty(criterias.reference) || m.mandate.reference == criterias.reference)
+                && In(criterias.idBRILEVAN, m.owner.association.idBRILEVAN) && In(criterias.idRealtor, m.owner.id)
+                && (criterias.advancedCriteria ?? new FindMandatesAggregateAdvancedCriteria[0]).All(c => Matches(m.mandate, c))).ToList();
+        }
+
+        public Mandate[] FindMandates(FindMandatesCriterias findMandatesCriterias) {
+            return FindStoredMandates(findMandatesCriterias).Select(m => m.mandate).ToArray();
+        }
+
+        public MandateAggregate[] FindMandatesAggregate(FindMandatesCriterias findMandatesCriterias) {
+            return FindStoredMandates(findMandatesCriterias).Select(m => new MandateAggregate {
+                idMandate = m.mandate.idMandate ?? 0, idTransactionType = m.mandate.idTransactionType, idTransactionState = m.mandate.idTransactionState,
+                dtUpdate = Date(m.dtUpdate), idRealtor = m.owner.id, realtorName = m.owner.realtor.realtorLegalName,
+                idAssetType = m.mandate.idAssetType, nbRooms = m.mandate.nbRooms ?? 0, livingArea = m.mandate.livingArea ?? 0,
+                price = m.mandate.price, reference = m.mandate.reference, address = m.mandate.address,
+                ownerName = m.mandate.ownerName == null ? null : (m.mandate.ownerName.firstName + " " + m.mandate.ownerName.lastName).Trim(),
+                idBRILEVAN = m.owner.association.idBRILEVAN, BRILEVANName = m.owner.association.name,
+                nbPhotos = (m.mandate.Document ?? new Document[0]).Length }).ToArray();
+        }
+
+        public MandateHistoryAggregate[] FindMandateHistories(FindMandateHistoriesCriterias findMandateHistoriesCriterias) {
+            FindMandateHistoriesCriterias criterias = findMandateHistoriesCriterias ?? new FindMandateHistoriesCriterias();
+            return histories.Select(h => h.entry).Where(e => (!criterias.idMandate.HasValue || e.idMandate == criterias.idMandate)
+                && (string.IsNullOrEmpty(criterias.reference) || e.reference == criterias.reference)).ToArray();
+        }
+
+        public Mandate GetMandateHistory(int idMandateHistory) {
+            History history = histories.FirstOrDefault(h => h.entry.idMandateHistory == idMandateHistory);
+            if (history == null) {
+                throw new Exception("unknown mandate history " + idMandateHistory);
+            }
+            return history.saved;
+        }
+
+        public TransferMandatesReport[] FindTransferMandatesReports(FindTransferMandatesReportsCriterias findTransferMandatesReportsCriterias) {
+            FindTransferMandatesReportsCriterias criterias = findTransferMandatesReportsCriterias ?? new FindTransferMandatesReportsCriterias();
+            return reports.Where(r => (criterias.dtStart == null || r.date >= Parse(criterias.dtStart))
+                && (criterias.dtEnd == null || r.date <= Parse(criterias.dtEnd))
+                && (!criterias.idMandate.HasValue || r.touched.Any(m => m.mandate.idMandate == criterias.idMandate))
+                && (string.IsNullOrEmpty(criterias.reference) || r.items.Any(i => i.reference == criterias.reference))
+                && Concerns(realtors.FirstOrDefault(x => x.id == r.summary.idRealtor), criterias)).Select(r => r.summary).ToArray();
+        }
+
+        static bool Concerns(StoredRealtor realtor, FindTransferMandatesReportsCriterias criterias) {
+            return In(criterias.idBRILEVAN, realtor?.association.idBRILEVAN) && In(criterias.idRealtor, realtor?.id)
+                && In(criterias.realtorId, realtor?.realtor.realtorId);
+        }
+
+        public TransferMandateReport[] GetTransferReportById(int idTransferReport) {
+            Report report = reports.FirstOrDefault(r => r.summary.idTransferReport == idTransferReport);
+            if (report == null) {
+                throw new Exception("unknown transfer report " + idTransferReport);
+            }
+            return report.items.ToArray();
         }
     }
 }
