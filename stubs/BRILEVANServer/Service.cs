@@ -42,6 +42,7 @@ namespace BRILEVANServer {
         readonly List<History> histories = new List<History>();
         readonly List<Report> reports = new List<Report>();
         readonly List<AuthenticationInfo> callers = new List<AuthenticationInfo>();
+        readonly Dictionary<string, int> exported = new Dictionary<string, int>();
         AuthenticationInfo caller;
         int changes;
 
@@ -100,19 +101,23 @@ namespace BRILEVANServer {
         }
 
         static DateTime Parse(LocalDateTime date) {
-            return DateTime.Parse(date.Value, CultureInfo.InvariantCulture);
+            return date == null ? DateTime.MinValue : DateTime.Parse(date.Value, CultureInfo.InvariantCulture);
         }
 
-        Realtor WithMandates(StoredRealtor realtor) {
+        Realtor WithMandates(StoredRealtor realtor, Func<StoredMandate, bool> keep) {
             Realtor copy = Copy(realtor.realtor);
-            copy.Mandate = mandates.Where(m => m.owner == realtor).Select(m => m.mandate).ToArray();
+            copy.Mandate = mandates.Where(m => m.owner == realtor && keep(m)).Select(m => m.mandate).ToArray();
+            return copy;
+        }
+
+        BRILEVAN Tree(BRILEVAN association, Func<StoredRealtor, bool> keepRealtor, Func<StoredMandate, bool> keepMandate) {
+            BRILEVAN copy = Copy(association);
+            copy.realtors = realtors.Where(r => r.association == association && keepRealtor(r)).Select(r => WithMandates(r, keepMandate)).ToArray();
             return copy;
         }
 
         BRILEVAN Tree(BRILEVAN association) {
-            BRILEVAN copy = Copy(association);
-            copy.realtors = realtors.Where(r => r.association == association).Select(WithMandates).ToArray();
-            return copy;
+            return Tree(association, r => true, m => true);
         }
 
         IEnumerable<BRILEVAN> FindAssociations(FindFFIPsCriterias criterias) {
@@ -145,7 +150,7 @@ namespace BRILEVANServer {
         }
 
         public Realtor[] FindRealtors(FindRealtorsCriterias findRealtorsCriterias) {
-            return FindStoredRealtors(findRealtorsCriterias).Select(WithMandates).ToArray();
+            return FindStoredRealtors(findRealtorsCriterias).Select(r => WithMandates(r, m => true)).ToArray();
         }
 
         public RealtorAggregate[] FindRealtorsAggregate(FindRealtorsCriterias findRealtorsCriterias) {
@@ -160,7 +165,7 @@ namespace BRILEVANServer {
             if (stored == null) {
                 throw new Exception("unknown realtor");
             }
-            return WithMandates(stored);
+            return WithMandates(stored, m => true);
         }
 
         public UpdateRealtorReport UpdateRealtor(Realtor realtor) {
@@ -330,6 +335,109 @@ namespace BRILEVANServer {
         static bool Concerns(StoredRealtor realtor, FindTransferMandatesReportsCriterias criterias) {
             return In(criterias.idBRILEVAN, realtor?.association.idBRILEVAN) && In(criterias.idRealtor, realtor?.id)
                 && In(criterias.realtorId, realtor?.realtor.realtorId);
+        }
+
+        static TransferDocumentReport DocumentReport(Document document, int state, string why) {
+            return new TransferDocumentReport { privateId = document.privateId, mandatePrivateId = document.mandatePrivateId,
+                state = state, message = Failure(why) };
+        }
+
+        TransferDocumentReport Put(DocumentWithContent documentWithContent, bool add, bool replace) {
+            Document document = documentWithContent.Document;
+            StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == document.mandatePrivateId);
+            if (stored == null) {
+                return DocumentReport(document, 5, "unknown mandate " + document.mandatePrivateId);
+            }
+            List<Document> documents = (stored.mandate.Document ?? new Document[0]).ToList();
+            int index = documents.FindIndex(d => d.privateId == document.privateId);
+            if (index < 0 ? !add : !replace) {
+                return DocumentReport(document, 5, (index < 0 ? "unknown document " : "document already exists ") + document.privateId);
+            }
+            if (index < 0) {
+                documents.Add(document);
+            }
+            else {
+                documents[index] = document;
+            }
+            stored.mandate.Document = documents.ToArray();
+            Touch(stored);
+            return DocumentReport(document, index < 0 ? 1 : 2, null);
+        }
+
+        public TransferDocumentReport AddDocument(DocumentWithContent documentWithContent) {
+            return Put(documentWithContent, true, false);
+        }
+
+        public TransferDocumentReport[] UpdateDocument(DocumentWithContent documentWithContent) {
+            return new[] { Put(documentWithContent, false, true) };
+        }
+
+        public void RemoveDocument(string mandatePrivateId, string documentPrivateId) {
+            StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == mandatePrivateId
+                && (m.mandate.Document ?? new Document[0]).Any(d => d.privateId == documentPrivateId));
+            if (stored == null) {
+                throw new Exception("unknown document " + documentPrivateId);
+            }
+            stored.mandate.Document = stored.mandate.Document.Where(d => d.privateId != documentPrivateId).ToArray();
+            Touch(stored);
+        }
+
+        public TransferMandatesReport ImportDocuments(DocumentWithContent[] documentWithContent) {
+            Report report = new Report();
+            List<TransferDocumentReport> done = (documentWithContent ?? new DocumentWithContent[0]).Select(d => Put(d, true, true)).ToList();
+            foreach (IGrouping<string, TransferDocumentReport> group in done.GroupBy(d => d.mandatePrivateId)) {
+                StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == group.Key);
+                TransferMandateReport item = stored == null ? Item(new Mandate { privateId = group.Key }, 5, "unknown mandate " + group.Key)
+                    : Item(stored.mandate, 2, null);
+                item.documentsReport = new TransferDocumentsReport { TransferDocumentReport = group.ToArray(), elementCount = group.Count(),
+                    insertedCount = group.Count(d => d.state == 1), updateCount = group.Count(d => d.state == 2), failedCount = group.Count(d => d.state == 5) };
+                report.items.Add(item);
+                if (stored != null) {
+                    report.touched.Add(stored);
+                }
+            }
+            return Record(report, "ImportDocuments", done.Select(d => d.state));
+        }
+
+        Export ExportOf(IEnumerable<BRILEVAN> scope, Func<StoredRealtor, bool> keepRealtor, Func<StoredMandate, bool> keepMandate) {
+            return new Export { ffips = scope.Select(a => Tree(a, keepRealtor, keepMandate)).ToArray() };
+        }
+
+        public Export GetFullExport(string idSoftware) {
+            exported[idSoftware] = changes;
+            return ExportOf(associations, r => true, m => true);
+        }
+
+        public Export GetExport(string idSoftware) {
+            int since;
+            bool first = !exported.TryGetValue(idSoftware, out since);
+            exported[idSoftware] = changes;
+            return ExportOf(associations, r => true, m => first || m.change > since);
+        }
+
+        Export ByRealtor(string realtorKey, MandatesPerimeter perimeter, bool perimeterSpecified, Func<StoredMandate, bool> keepMandate) {
+            StoredRealtor realtor = realtors.FirstOrDefault(r => r.realtor.realtorId == realtorKey);
+            if (realtor == null) {
+                throw new Exception("unknown realtor " + realtorKey);
+            }
+            perimeter = perimeterSpecified ? perimeter : MandatesPerimeter.brilevan;
+            List<int> scope = new List<int> { realtor.association.idBRILEVAN };
+            if (perimeter == MandatesPerimeter.neighbors) {
+                scope.AddRange((realtor.association.brilevanNeighbors ?? new BRILEVAN[0]).Select(n => n.idBRILEVAN));
+            }
+            return ExportOf(associations.Where(a => scope.Contains(a.idBRILEVAN)),
+                r => perimeter != MandatesPerimeter.realtor || r == realtor, keepMandate);
+        }
+
+        public Export GetFullExportByRealtor(string realtorKey, MandatesPerimeter mandatesPerimeter, bool mandatesPerimeterSpecified) {
+            return ByRealtor(realtorKey, mandatesPerimeter, mandatesPerimeterSpecified, m => true);
+        }
+
+        public Export GetExportByRealtor(string realtorKey, MandateClientSide[] mandateOnClientSide, MandatesPerimeter mandatesPerimeter,
+                bool mandatesPerimeterSpecified) {
+            MandateClientSide[] known = mandateOnClientSide ?? new MandateClientSide[0];
+            return ByRealtor(realtorKey, mandatesPerimeter, mandatesPerimeterSpecified, m => !known.Any(k => k.idMandate == m.mandate.idMandate
+                && Parse(k.dtSoftwareUpdate) >= Parse(m.mandate.dtSoftwareUpdate)));
         }
 
         public TransferMandateReport[] GetTransferReportById(int idTransferReport) {
