@@ -72,10 +72,13 @@ namespace BRILEVANTests {
             Assert.Equal(3, Mandates(client.GetExport("other", alice)).Length);
             client.GetFullExport("agency", alice);
             Assert.Empty(Mandates(client.GetExport("agency", alice)));
-            Mandate changed = client.GetMandateById(6, alice);
-            changed.reference = "NB-2";
+            Mandate changed = client.GetMandateById(5, alice);
+            changed.reference = "NA-2";
+            changed.Document = null;
             client.UpdateMandate(changed, alice);
-            Assert.Equal(new[] { "N2-A" }, Mandates(client.GetExport("agency", alice)));
+            Export export = client.GetExport("agency", alice);
+            Assert.Equal(new[] { "N1-A" }, Mandates(export));
+            Assert.Equal("N1-A-1", export.ffips[0].realtors[0].Mandate[0].Document.Single().privateId);
             Assert.Empty(Mandates(client.GetExport("agency", alice)));
         }
 
