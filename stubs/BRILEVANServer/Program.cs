@@ -72,6 +72,8 @@ namespace BRILEVANServer {
                 method = typeof(BRILEVANService).GetMethod(operation.LocalName);
                 XmlReflectionMember[] members = method.GetParameters().Select(p => new XmlReflectionMember {
                     MemberName = p.Name, MemberType = p.ParameterType, XmlAttributes = new XmlAttributes(p) }).ToArray();
+                // The body is read again from the text: a reader over the whole message resolves the
+                // prefixes of xsi:type values declared above the body, which an XmlNodeReader does not.
                 XmlReader reader = XmlReader.Create(new StringReader(text));
                 reader.ReadToFollowing(operation.LocalName, operation.NamespaceURI);
                 object[] values = (object[])Serializer(operation.LocalName, members).Deserialize(reader);

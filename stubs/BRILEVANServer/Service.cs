@@ -224,7 +224,7 @@ namespace BRILEVANServer {
             if (owner == null) {
                 return Item(mandate, 5, "unknown realtor " + (mandate.realtor == null ? null : mandate.realtor.realtorId));
             }
-            if (mandates.Any(m => m.mandate.privateId == mandate.privateId)) {
+            if (MandateByPrivateId(mandate.privateId) != null) {
                 return skipKnown ? Item(mandate, 4, null) : Item(mandate, 5, "mandate " + mandate.privateId + " already exists");
             }
             mandate.idMandate = mandates.Select(m => m.mandate.idMandate ?? 0).DefaultIfEmpty().Max() + 1;
@@ -255,8 +255,8 @@ namespace BRILEVANServer {
 
         public TransferMandateReport UpdateMandate(Mandate mandate) {
             Report report = new Report();
-            StoredMandate stored = mandates.FirstOrDefault(m => mandate.idMandate.HasValue
-                ? m.mandate.idMandate == mandate.idMandate : m.mandate.privateId == mandate.privateId);
+            StoredMandate stored = mandate.idMandate.HasValue
+                ? mandates.FirstOrDefault(m => m.mandate.idMandate == mandate.idMandate) : MandateByPrivateId(mandate.privateId);
             if (stored == null) {
                 return Recorded(report, "UpdateMandate", Item(mandate, 5, "unknown mandate"));
             }
@@ -267,16 +267,16 @@ namespace BRILEVANServer {
             return Recorded(report, "UpdateMandate", Changed(report, stored, 2));
         }
 
-        StoredMandate FindMandate(int idMandate) {
+        StoredMandate MandateByPrivateId(string privateId) {
+            return mandates.FirstOrDefault(m => m.mandate.privateId == privateId);
+        }
+
+        public Mandate GetMandateById(int idMandate) {
             StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.idMandate == idMandate);
             if (stored == null) {
                 throw new Exception("unknown mandate " + idMandate);
             }
-            return stored;
-        }
-
-        public Mandate GetMandateById(int idMandate) {
-            return FindMandate(idMandate).mandate;
+            return stored.mandate;
         }
 
         static bool Matches(Mandate mandate, FindMandatesAggregateAdvancedCriteria criterion) {
@@ -344,7 +344,7 @@ namespace BRILEVANServer {
 
         TransferDocumentReport Put(DocumentWithContent documentWithContent, bool add, bool replace) {
             Document document = documentWithContent.Document;
-            StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == document.mandatePrivateId);
+            StoredMandate stored = MandateByPrivateId(document.mandatePrivateId);
             if (stored == null) {
                 return DocumentReport(document, 5, "unknown mandate " + document.mandatePrivateId);
             }
@@ -373,9 +373,8 @@ namespace BRILEVANServer {
         }
 
         public void RemoveDocument(string mandatePrivateId, string documentPrivateId) {
-            StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == mandatePrivateId
-                && (m.mandate.Document ?? new Document[0]).Any(d => d.privateId == documentPrivateId));
-            if (stored == null) {
+            StoredMandate stored = MandateByPrivateId(mandatePrivateId);
+            if (stored == null || !(stored.mandate.Document ?? new Document[0]).Any(d => d.privateId == documentPrivateId)) {
                 throw new Exception("unknown document " + documentPrivateId);
             }
             stored.mandate.Document = stored.mandate.Document.Where(d => d.privateId != documentPrivateId).ToArray();
@@ -386,7 +385,7 @@ namespace BRILEVANServer {
             Report report = new Report();
             List<TransferDocumentReport> done = (documentWithContent ?? new DocumentWithContent[0]).Select(d => Put(d, true, true)).ToList();
             foreach (IGrouping<string, TransferDocumentReport> group in done.GroupBy(d => d.mandatePrivateId)) {
-                StoredMandate stored = mandates.FirstOrDefault(m => m.mandate.privateId == group.Key);
+                StoredMandate stored = MandateByPrivateId(group.Key);
                 TransferMandateReport item = stored == null ? Item(new Mandate { privateId = group.Key }, 5, "unknown mandate " + group.Key)
                     : Item(stored.mandate, 2, null);
                 item.documentsReport = new TransferDocumentsReport { TransferDocumentReport = group.ToArray(), elementCount = group.Count(),
