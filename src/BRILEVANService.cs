@@ -78,7 +78,7 @@ namespace WebService {
                 this.Url = urlSetting;
             }
             else {
-                this.Url = "http://soap.brilevan.fr/2011/01/01/brilevan.asmx";
+                this.Url = "https://soap.brilevan.fr/2011/01/01/brilevan.asmx";
             }
         }
 

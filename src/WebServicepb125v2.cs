@@ -106,7 +106,7 @@ namespace WebService {
         public int idRealtor;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public int realtorName;
+        public string realtorName;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int elementCount;

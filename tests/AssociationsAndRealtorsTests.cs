@@ -6,6 +6,13 @@ using Xunit;
 namespace BRILEVANTests {
     public class AssociationsAndRealtorsTests : StandIn {
         [Fact]
+        public void WithoutEndpointURLTheServiceOwnAddressIsOverHttps() {
+            using (BRILEVANService service = new BRILEVANService()) {
+                Assert.StartsWith("https://", service.Url);
+            }
+        }
+
+        [Fact]
         public void FindFFIPsFiltersByNameAndId() {
             BRILEVAN[] found = client.FindFFIPs(new FindFFIPsCriterias { name = "south" }, alice);
             Assert.Equal(new[] { 20 }, found.Select(a => a.idBRILEVAN));

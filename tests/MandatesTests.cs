@@ -64,6 +64,7 @@ namespace BRILEVANTests {
             TransferMandatesReport found = client.FindTransferMandatesReports(new FindTransferMandatesReportsCriterias { idMandate = 9 }, alice).Single();
             Assert.Equal("AddMandate", found.source);
             Assert.Equal(3, found.idRealtor);
+            Assert.Equal("South One", found.realtorName);
             Assert.Equal(1, found.insertedCount);
             TransferMandateReport item = client.GetTransferReportById(found.idTransferReport, alice).Single();
             Assert.Equal("S1-B", item.privateId);

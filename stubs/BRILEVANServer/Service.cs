@@ -215,6 +215,7 @@ namespace BRILEVANServer {
             return report.summary = new TransferMandatesReport {
                 idTransferReport = reports.Count, date = Date(report.date), source = source,
                 idRealtor = report.touched.Select(m => m.owner.id).FirstOrDefault(),
+                realtorName = report.touched.Select(m => m.owner.realtor.realtorLegalName).FirstOrDefault(),
                 elementCount = states.Count(), insertedCount = states.Count(s => s == 1), updateCount = states.Count(s => s == 2),
                 deletedCount = states.Count(s => s == 3), skippedCount = states.Count(s => s == 4), failedCount = states.Count(s => s == 5) };
         }
